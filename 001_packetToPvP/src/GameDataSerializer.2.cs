@@ -16,76 +16,76 @@ public sealed partial class GameDataSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         switch (a)
         {
-            case ResponseMessage.RESPONSE_JOIN_LOBBY:
+            case ResponseMessage.RES_JOIN_CHAMPIONSHIP:
                 ProtoBuf.ProtoWriter.WriteInt32(2001, b);
                 break;
-            case ResponseMessage.RESPONSE_EXIT_GAME:
+            case ResponseMessage.RES_BATTLE_REQUEST:
                 ProtoBuf.ProtoWriter.WriteInt32(2002, b);
                 break;
-            case ResponseMessage.RESPONSE_END_GAME:
+            case ResponseMessage.RES_DETERMINE_BATTLE_REQUEST:
                 ProtoBuf.ProtoWriter.WriteInt32(2003, b);
                 break;
-            case ResponseMessage.RESPONSE_END_LOADING:
+            case ResponseMessage.RES_TEAMSETTING_COMPLETE:
                 ProtoBuf.ProtoWriter.WriteInt32(2004, b);
                 break;
-            case ResponseMessage.RESPONSE_ENERGY_TICK:
+            case ResponseMessage.RES_START_LOADING:
                 ProtoBuf.ProtoWriter.WriteInt32(2005, b);
                 break;
-            case ResponseMessage.RESPONSE_JOIN_USER:
+            case ResponseMessage.RES_END_LOADING:
                 ProtoBuf.ProtoWriter.WriteInt32(2006, b);
                 break;
-            case ResponseMessage.RESPONSE_EXIT_USER:
+            case ResponseMessage.RES_EXIT_GAME:
                 ProtoBuf.ProtoWriter.WriteInt32(2007, b);
                 break;
-            case ResponseMessage.RESPONSE_GET_CARD_ACK:
+            case ResponseMessage.RES_END_GAME:
                 ProtoBuf.ProtoWriter.WriteInt32(2008, b);
                 break;
-            case ResponseMessage.RESPONSE_NEW_GAME:
+            case ResponseMessage.RES_SYNC_HP:
                 ProtoBuf.ProtoWriter.WriteInt32(2009, b);
                 break;
-            case ResponseMessage.RESPONSE_TURN_TO_PICK:
+            case ResponseMessage.RES_GET_BATTLELIST:
                 ProtoBuf.ProtoWriter.WriteInt32(2010, b);
                 break;
-            case ResponseMessage.RESPONSE_TURN_TIMEOUT:
+            case ResponseMessage.RES_ENERGY_TICK:
                 ProtoBuf.ProtoWriter.WriteInt32(2011, b);
                 break;
-            case ResponseMessage.RESPONSE_START_ROUND_TIMER:
+            case ResponseMessage.RES_BATTLE_REPLAY:
                 ProtoBuf.ProtoWriter.WriteInt32(2012, b);
                 break;
-            case ResponseMessage.RESPONSE_CARD_INFO:
+            case ResponseMessage.RES_LEGENDPLAY_LIST:
                 ProtoBuf.ProtoWriter.WriteInt32(2013, b);
                 break;
-            case ResponseMessage.RESPONSE_STAMINA_TIME:
+            case ResponseMessage.RES_TOTAL_RANK:
                 ProtoBuf.ProtoWriter.WriteInt32(2014, b);
                 break;
-            case ResponseMessage.RESPONSE_CHARACTER_RANDOM_BUFF:
+            case ResponseMessage.RES_TEST:
                 ProtoBuf.ProtoWriter.WriteInt32(2015, b);
                 break;
-            case ResponseMessage.RESPONSE_GET_LEGEND_BATTLE_LIST:
+            case ResponseMessage.RES_CREATE_ROOM:
                 ProtoBuf.ProtoWriter.WriteInt32(7001, b);
                 break;
-            case ResponseMessage.RESPONSE_GET_LEGEND_BATTLE_RANK:
+            case ResponseMessage.RES_BATTLE_PACKET:
                 ProtoBuf.ProtoWriter.WriteInt32(7002, b);
                 break;
-            case ResponseMessage.RESPONSE_GET_LEGEND_BATTLE_RECORD:
+            case ResponseMessage.RES_SEND_CHATMSG:
                 ProtoBuf.ProtoWriter.WriteInt32(7003, b);
                 break;
-            case ResponseMessage.RESPONSE_START_LEGEND_BATTLE:
+            case ResponseMessage.RES_RETURN_LOBBY_COMPLETE:
                 ProtoBuf.ProtoWriter.WriteInt32(7004, b);
                 break;
-            case ResponseMessage.RESPONSE_MODIFY_PLABYER_INFO:
+            case ResponseMessage.RES_BATTLEPLAYER_CHANGE_STATE:
                 ProtoBuf.ProtoWriter.WriteInt32(7005, b);
                 break;
-            case ResponseMessage.RESPONSE_JOIN_CHAMPIONSHIP:
+            case ResponseMessage.RES_BATTLE_RESULT:
                 ProtoBuf.ProtoWriter.WriteInt32(7006, b);
                 break;
-            case ResponseMessage.RESPONSE_RETURN_LOBBY_COMPLETE:
+            case ResponseMessage.NOTIFY_SYNC_HP:
                 ProtoBuf.ProtoWriter.WriteInt32(7007, b);
                 break;
-            case ResponseMessage.RESPONSE_LEGEND_BATTLE_LIST:
+            case ResponseMessage.NOTIFY_PING:
                 ProtoBuf.ProtoWriter.WriteInt32(7008, b);
                 break;
-            case ResponseMessage.RESPONSE_ERROR:
+            case ResponseMessage.RES_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(9999, b);
                 break;
             default:
@@ -108,76 +108,76 @@ public sealed partial class GameDataSerializer : TypeModel
         switch (num)
         {
             case 2001:
-                c = ResponseMessage.RESPONSE_JOIN_LOBBY;
+                c = ResponseMessage.RES_JOIN_CHAMPIONSHIP;
                 break;
             case 2002:
-                c = ResponseMessage.RESPONSE_EXIT_GAME;
+                c = ResponseMessage.RES_BATTLE_REQUEST;
                 break;
             case 2003:
-                c = ResponseMessage.RESPONSE_END_GAME;
+                c = ResponseMessage.RES_DETERMINE_BATTLE_REQUEST;
                 break;
             case 2004:
-                c = ResponseMessage.RESPONSE_END_LOADING;
+                c = ResponseMessage.RES_TEAMSETTING_COMPLETE;
                 break;
             case 2005:
-                c = ResponseMessage.RESPONSE_ENERGY_TICK;
+                c = ResponseMessage.RES_START_LOADING;
                 break;
             case 2006:
-                c = ResponseMessage.RESPONSE_JOIN_USER;
+                c = ResponseMessage.RES_END_LOADING;
                 break;
             case 2007:
-                c = ResponseMessage.RESPONSE_EXIT_USER;
+                c = ResponseMessage.RES_EXIT_GAME;
                 break;
             case 2008:
-                c = ResponseMessage.RESPONSE_GET_CARD_ACK;
+                c = ResponseMessage.RES_END_GAME;
                 break;
             case 2009:
-                c = ResponseMessage.RESPONSE_NEW_GAME;
+                c = ResponseMessage.RES_SYNC_HP;
                 break;
             case 2010:
-                c = ResponseMessage.RESPONSE_TURN_TO_PICK;
+                c = ResponseMessage.RES_GET_BATTLELIST;
                 break;
             case 2011:
-                c = ResponseMessage.RESPONSE_TURN_TIMEOUT;
+                c = ResponseMessage.RES_ENERGY_TICK;
                 break;
             case 2012:
-                c = ResponseMessage.RESPONSE_START_ROUND_TIMER;
+                c = ResponseMessage.RES_BATTLE_REPLAY;
                 break;
             case 2013:
-                c = ResponseMessage.RESPONSE_CARD_INFO;
+                c = ResponseMessage.RES_LEGENDPLAY_LIST;
                 break;
             case 2014:
-                c = ResponseMessage.RESPONSE_STAMINA_TIME;
+                c = ResponseMessage.RES_TOTAL_RANK;
                 break;
             case 2015:
-                c = ResponseMessage.RESPONSE_CHARACTER_RANDOM_BUFF;
+                c = ResponseMessage.RES_TEST;
                 break;
             case 7001:
-                c = ResponseMessage.RESPONSE_GET_LEGEND_BATTLE_LIST;
+                c = ResponseMessage.RES_CREATE_ROOM;
                 break;
             case 7002:
-                c = ResponseMessage.RESPONSE_GET_LEGEND_BATTLE_RANK;
+                c = ResponseMessage.RES_BATTLE_PACKET;
                 break;
             case 7003:
-                c = ResponseMessage.RESPONSE_GET_LEGEND_BATTLE_RECORD;
+                c = ResponseMessage.RES_SEND_CHATMSG;
                 break;
             case 7004:
-                c = ResponseMessage.RESPONSE_START_LEGEND_BATTLE;
+                c = ResponseMessage.RES_RETURN_LOBBY_COMPLETE;
                 break;
             case 7005:
-                c = ResponseMessage.RESPONSE_MODIFY_PLABYER_INFO;
+                c = ResponseMessage.RES_BATTLEPLAYER_CHANGE_STATE;
                 break;
             case 7006:
-                c = ResponseMessage.RESPONSE_JOIN_CHAMPIONSHIP;
+                c = ResponseMessage.RES_BATTLE_RESULT;
                 break;
             case 7007:
-                c = ResponseMessage.RESPONSE_RETURN_LOBBY_COMPLETE;
+                c = ResponseMessage.NOTIFY_SYNC_HP;
                 break;
             case 7008:
-                c = ResponseMessage.RESPONSE_LEGEND_BATTLE_LIST;
+                c = ResponseMessage.NOTIFY_PING;
                 break;
             case 9999:
-                c = ResponseMessage.RESPONSE_ERROR;
+                c = ResponseMessage.RES_ERROR;
                 break;
             default:
                 // ThrowEnumException throws, so an unknown code such as 2016 fails the whole read
@@ -768,7 +768,7 @@ public sealed partial class GameDataSerializer : TypeModel
     }
 
     /// <summary>
-    /// The error code is always written as field 1, including ERROR_NONE.
+    /// The error code is always written as field 1, including INVALID_DATA.
     /// </summary>
     private static void Write(ResponseError a, ProtoBuf.ProtoWriter b)
     {
@@ -777,27 +777,27 @@ public sealed partial class GameDataSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(ResponseError), ((object)a).GetType());
         }
         // Error codes 40000 to 40005 are protocol numbers. Each takes three bytes as a varint
-        // because they exceed 16383. ERROR_NONE is sent as 40000, not as zero.
+        // because they exceed 16383. INVALID_DATA is sent as 40000, not as zero.
         ErrorCode errorCode = a.errorCode;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         switch (errorCode)
         {
-            case ErrorCode.ERROR_NONE:
+            case ErrorCode.INVALID_DATA:
                 ProtoBuf.ProtoWriter.WriteInt32(40000, b);
                 break;
-            case ErrorCode.ERROR_NONE_CARD_DATA:
+            case ErrorCode.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40001, b);
                 break;
-            case ErrorCode.ERROR_MATCHING_TIMEOUT:
+            case ErrorCode.ACCEPTER_IS_NULL:
                 ProtoBuf.ProtoWriter.WriteInt32(40002, b);
                 break;
-            case ErrorCode.ERROR_EQUIPPED_DECK:
+            case ErrorCode.ACCEPTER_WRONG_STATE:
                 ProtoBuf.ProtoWriter.WriteInt32(40003, b);
                 break;
-            case ErrorCode.ERROR_MAX_LEVEL:
+            case ErrorCode.REQUESTER_IS_NULL:
                 ProtoBuf.ProtoWriter.WriteInt32(40004, b);
                 break;
-            case ErrorCode.ERROR_INVALID_USER:
+            case ErrorCode.REQUESTER_WRONG_STATE:
                 ProtoBuf.ProtoWriter.WriteInt32(40005, b);
                 break;
             default:
@@ -847,22 +847,22 @@ public sealed partial class GameDataSerializer : TypeModel
                 switch (num2)
                 {
                     case 40000:
-                        errorCode = ErrorCode.ERROR_NONE;
+                        errorCode = ErrorCode.INVALID_DATA;
                         break;
                     case 40001:
-                        errorCode = ErrorCode.ERROR_NONE_CARD_DATA;
+                        errorCode = ErrorCode.UNKNOWN_ERROR;
                         break;
                     case 40002:
-                        errorCode = ErrorCode.ERROR_MATCHING_TIMEOUT;
+                        errorCode = ErrorCode.ACCEPTER_IS_NULL;
                         break;
                     case 40003:
-                        errorCode = ErrorCode.ERROR_EQUIPPED_DECK;
+                        errorCode = ErrorCode.ACCEPTER_WRONG_STATE;
                         break;
                     case 40004:
-                        errorCode = ErrorCode.ERROR_MAX_LEVEL;
+                        errorCode = ErrorCode.REQUESTER_IS_NULL;
                         break;
                     case 40005:
-                        errorCode = ErrorCode.ERROR_INVALID_USER;
+                        errorCode = ErrorCode.REQUESTER_WRONG_STATE;
                         break;
                     default:
                         b.ThrowEnumException(typeof(ErrorCode), num2);

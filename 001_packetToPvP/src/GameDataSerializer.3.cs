@@ -19,7 +19,7 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
     /// caller gets an empty body instead of an exception. The cast in each case throws
     /// InvalidCastException if value is not the type paired with that key.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoWriter dest) {
+    protected override void Serialize(int key, object value, ProtoWriter dest) {
         switch(key) {
         case 0:
             Write((global::packetToPvP.BattleList)value, dest);
@@ -332,11 +332,414 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
         }
         ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
+    private static void Write(global::packetToPvP.NotifySyncHP obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.NotifySyncHP)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.NotifySyncHP), obj.GetType());
+        if(obj.targetMid != null) {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(obj.targetMid, dest);
+        }
+        int val = obj.damage;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(val, dest);
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static void Write(global::packetToPvP.PlayerState obj, ProtoWriter dest) {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        switch(obj) {
+            case global::packetToPvP.PlayerState.Wating:
+                ProtoWriter.WriteInt32(0, dest);
+                break;
+            case global::packetToPvP.PlayerState.Ready:
+                ProtoWriter.WriteInt32(1, dest);
+                break;
+            case global::packetToPvP.PlayerState.CompleteSetting:
+                ProtoWriter.WriteInt32(2, dest);
+                break;
+            case global::packetToPvP.PlayerState.Loading:
+                ProtoWriter.WriteInt32(3, dest);
+                break;
+            case global::packetToPvP.PlayerState.Playing:
+                ProtoWriter.WriteInt32(4, dest);
+                break;
+            case global::packetToPvP.PlayerState.EndGame:
+                ProtoWriter.WriteInt32(5, dest);
+                break;
+            case global::packetToPvP.PlayerState.Disconnected:
+                ProtoWriter.WriteInt32(6, dest);
+                break;
+            case global::packetToPvP.PlayerState.ShowReplay:
+                ProtoWriter.WriteInt32(7, dest);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(dest, obj);
+                break;
+        }
+    }
+    private static void Write(global::packetToPvP.RankInfo obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.RankInfo)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.RankInfo), obj.GetType());
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static void Write(global::packetToPvP.RequestBattleList obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.RequestBattleList)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.RequestBattleList), obj.GetType());
+        if(obj.mid != null) {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(obj.mid, dest);
+        }
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static void Write(global::packetToPvP.RequestBattlePacket obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.RequestBattlePacket)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.RequestBattlePacket), obj.GetType());
+        if(obj.battlePacket != null) {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteBytes(obj.battlePacket, dest);
+        }
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static void Write(global::packetToPvP.RequestBattleReplay obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.RequestBattleReplay)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.RequestBattleReplay), obj.GetType());
+        int val = obj.replayId;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(val, dest);
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static void Write(global::packetToPvP.RequestBattleRequest obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.RequestBattleRequest)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.RequestBattleRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static void Write(global::packetToPvP.RequestDetermineBattleRequest obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.RequestDetermineBattleRequest)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.RequestDetermineBattleRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static void Write(global::packetToPvP.RequestEndGame obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.RequestEndGame)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.RequestEndGame), obj.GetType());
+        if(obj.winnerMid != null) {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(obj.winnerMid, dest);
+        }
+        int val = obj.ramainHp;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(val, dest);
+        int val2 = obj.playTime;
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(val2, dest);
+        if(obj.replay != null) {
+            ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+            ProtoWriter.WriteBytes(obj.replay, dest);
+        }
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static void Write(global::packetToPvP.RequestEndLoading obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.RequestEndLoading)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.RequestEndLoading), obj.GetType());
+        bool val = obj.isEndLoading;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        ProtoWriter.WriteBoolean(val, dest);
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static void Write(global::packetToPvP.RequestEnergyTick obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.RequestEnergyTick)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.RequestEnergyTick), obj.GetType());
+        if(obj.mid != null) {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(obj.mid, dest);
+        }
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static void Write(global::packetToPvP.RequestExitGame obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.RequestExitGame)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.RequestExitGame), obj.GetType());
+        bool val = obj.isExit;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        ProtoWriter.WriteBoolean(val, dest);
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static void Write(global::packetToPvP.RequestJoinChampionship obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.RequestJoinChampionship)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.RequestJoinChampionship), obj.GetType());
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static void Write(global::packetToPvP.RequestLegendBattleList obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.RequestLegendBattleList)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.RequestLegendBattleList), obj.GetType());
+        if(obj.mid != null) {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(obj.mid, dest);
+        }
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static void Write(global::packetToPvP.RequestMessage obj, ProtoWriter dest) {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        switch(obj) {
+            case global::packetToPvP.RequestMessage.REQ_JOIN_CHAMPIONSHIP:
+                ProtoWriter.WriteInt32(1001, dest);
+                break;
+            case global::packetToPvP.RequestMessage.REQ_BATTLE_REQUEST:
+                ProtoWriter.WriteInt32(1002, dest);
+                break;
+            case global::packetToPvP.RequestMessage.REQ_DETERMINE_BATTLE_REQUEST:
+                ProtoWriter.WriteInt32(1003, dest);
+                break;
+            case global::packetToPvP.RequestMessage.REQ_TEAMSETTING_COMPLETE:
+                ProtoWriter.WriteInt32(1004, dest);
+                break;
+            case global::packetToPvP.RequestMessage.REQ_START_LOADING:
+                ProtoWriter.WriteInt32(1005, dest);
+                break;
+            case global::packetToPvP.RequestMessage.REQ_END_LOADING:
+                ProtoWriter.WriteInt32(1006, dest);
+                break;
+            case global::packetToPvP.RequestMessage.REQ_BATTLE_PACKET:
+                ProtoWriter.WriteInt32(1007, dest);
+                break;
+            case global::packetToPvP.RequestMessage.REQ_EXIT_GAME:
+                ProtoWriter.WriteInt32(1008, dest);
+                break;
+            case global::packetToPvP.RequestMessage.REQ_SEND_CHATMSG:
+                ProtoWriter.WriteInt32(1009, dest);
+                break;
+            case global::packetToPvP.RequestMessage.REQ_END_GAME:
+                ProtoWriter.WriteInt32(1010, dest);
+                break;
+            case global::packetToPvP.RequestMessage.REQ_SYNC_HP:
+                ProtoWriter.WriteInt32(1011, dest);
+                break;
+            case global::packetToPvP.RequestMessage.REQ_GET_BATTLELIST:
+                ProtoWriter.WriteInt32(1012, dest);
+                break;
+            case global::packetToPvP.RequestMessage.REQ_ENERGY_TICK:
+                ProtoWriter.WriteInt32(1013, dest);
+                break;
+            case global::packetToPvP.RequestMessage.REQ_BATTLE_REPLAY:
+                ProtoWriter.WriteInt32(1014, dest);
+                break;
+            case global::packetToPvP.RequestMessage.REQ_LEGENDPLAY_LIST:
+                ProtoWriter.WriteInt32(1015, dest);
+                break;
+            case global::packetToPvP.RequestMessage.REQ_TOTAL_RANK:
+                ProtoWriter.WriteInt32(1016, dest);
+                break;
+            case global::packetToPvP.RequestMessage.REQ_TEST:
+                ProtoWriter.WriteInt32(1017, dest);
+                break;
+            case global::packetToPvP.RequestMessage.NOTIFY_PONG:
+                ProtoWriter.WriteInt32(8001, dest);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(dest, obj);
+                break;
+        }
+    }
+    private static void Write(global::packetToPvP.RequestSendChatMessage obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.RequestSendChatMessage)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.RequestSendChatMessage), obj.GetType());
+        if(obj.chatMsg != null) {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(obj.chatMsg, dest);
+        }
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static void Write(global::packetToPvP.RequestStartLoading obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.RequestStartLoading)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.RequestStartLoading), obj.GetType());
+        bool val = obj.isStartLoading;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        ProtoWriter.WriteBoolean(val, dest);
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static void Write(global::packetToPvP.RequestSyncHP obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.RequestSyncHP)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.RequestSyncHP), obj.GetType());
+        if(obj.targetMid != null) {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(obj.targetMid, dest);
+        }
+        int val = obj.damage;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(val, dest);
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static void Write(global::packetToPvP.RequestTeamSettingComplete obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.RequestTeamSettingComplete)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.RequestTeamSettingComplete), obj.GetType());
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static void Write(global::packetToPvP.RequestTest obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.RequestTest)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.RequestTest), obj.GetType());
+        if(obj.mid != null) {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(obj.mid, dest);
+        }
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static void Write(global::packetToPvP.RequestTotalRank obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.RequestTotalRank)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.RequestTotalRank), obj.GetType());
+        if(obj.mid != null) {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(obj.mid, dest);
+        }
+        int val = obj.grade;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(val, dest);
+        int val2 = obj.page;
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(val2, dest);
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static void Write(global::packetToPvP.ResponseBattleList obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.ResponseBattleList)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.ResponseBattleList), obj.GetType());
+        if(obj.battlelist != null)
+        {
+            foreach(var subItem in obj.battlelist)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                var tok = ProtoWriter.StartSubItem(subItem, dest);
+                Write(subItem, dest);
+                ProtoWriter.EndSubItem(tok, dest);
+            }
+        }
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static void Write(global::packetToPvP.ResponseBattlePacket obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.ResponseBattlePacket)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.ResponseBattlePacket), obj.GetType());
+        if(obj.battleDatas != null) {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            var tok = ProtoWriter.StartSubItem(obj.battleDatas, dest);
+            Write(obj.battleDatas, dest);
+            ProtoWriter.EndSubItem(tok, dest);
+        }
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static void Write(global::packetToPvP.ResponseBattlePlayerChangeStatus obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.ResponseBattlePlayerChangeStatus)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.ResponseBattlePlayerChangeStatus), obj.GetType());
+        if(obj.removedId != null) {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(obj.removedId, dest);
+        }
+        if(obj.recommendPlayer != null)
+        {
+            foreach(var subItem in obj.recommendPlayer)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+                var tok = ProtoWriter.StartSubItem(subItem, dest);
+                Write(subItem, dest);
+                ProtoWriter.EndSubItem(tok, dest);
+            }
+        }
+        if(obj.requestPlayer != null)
+        {
+            foreach(var subItem in obj.requestPlayer)
+            {
+                ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+                var tok = ProtoWriter.StartSubItem(subItem, dest);
+                Write(subItem, dest);
+                ProtoWriter.EndSubItem(tok, dest);
+            }
+        }
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static void Write(global::packetToPvP.ResponseBattleReplay obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.ResponseBattleReplay)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.ResponseBattleReplay), obj.GetType());
+        if(obj.player_a_info != null) {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            var tok = ProtoWriter.StartSubItem(obj.player_a_info, dest);
+            Write(obj.player_a_info, dest);
+            ProtoWriter.EndSubItem(tok, dest);
+        }
+        if(obj.player_b_info != null) {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+            var tok = ProtoWriter.StartSubItem(obj.player_b_info, dest);
+            Write(obj.player_b_info, dest);
+            ProtoWriter.EndSubItem(tok, dest);
+        }
+        if(obj.replayDatas != null) {
+            ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+            ProtoWriter.WriteBytes(obj.replayDatas, dest);
+        }
+        int val = obj.mode;
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(val, dest);
+        if(obj.exitedUserId != null) {
+            ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+            ProtoWriter.WriteString(obj.exitedUserId, dest);
+        }
+        int val2 = obj.disconnectedSeq;
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(val2, dest);
+        int val3 = obj.seedValue;
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(val3, dest);
+        if(obj.clientVersion != null) {
+            ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
+            ProtoWriter.WriteString(obj.clientVersion, dest);
+        }
+        if(obj.player1_id != null) {
+            ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
+            ProtoWriter.WriteString(obj.player1_id, dest);
+        }
+        if(obj.winner_id != null) {
+            ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
+            ProtoWriter.WriteString(obj.winner_id, dest);
+        }
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static void Write(global::packetToPvP.ResponseBattleRequest obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.ResponseBattleRequest)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.ResponseBattleRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static void Write(global::packetToPvP.ResponseBattleResult obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.ResponseBattleResult)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.ResponseBattleResult), obj.GetType());
+        if(obj.winnerId != null) {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(obj.winnerId, dest);
+        }
+        if(obj.loserId != null) {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+            ProtoWriter.WriteString(obj.loserId, dest);
+        }
+        int val = obj.gainCoin;
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(val, dest);
+        int val2 = obj.gainScore;
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(val2, dest);
+        int val3 = obj.currentRank;
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(val3, dest);
+        int val4 = obj.beforeRank;
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(val4, dest);
+        int val5 = obj.currentGrade;
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(val5, dest);
+        int val6 = obj.beforeGrade;
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(val6, dest);
+        int val7 = obj.changeRank;
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(val7, dest);
+        int val8 = obj.currentGradetotalCount;
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(val8, dest);
+        int val9 = obj.beforeGradetotalCount;
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(val9, dest);
+        int val10 = obj.currentChampionshipCoin;
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(val10, dest);
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static void Write(global::packetToPvP.ResponseCreateRoom obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.ResponseCreateRoom)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.ResponseCreateRoom), obj.GetType());
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static void Write(global::packetToPvP.ResponseDetermineBattleRequest obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.ResponseDetermineBattleRequest)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.ResponseDetermineBattleRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
+    private static void Write(global::packetToPvP.ResponseEndGame obj, ProtoWriter dest) {
+        if(obj.GetType() != typeof(global::packetToPvP.ResponseEndGame)) ThrowUnexpectedSubtype(typeof(global::packetToPvP.ResponseEndGame), obj.GetType());
+        if(obj.endGameSenderId != null) {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(obj.endGameSenderId, dest);
+        }
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    }
     /// <summary>
     /// Unknown keys return null instead of throwing. value is the instance to merge into, or null
     /// to get a new one.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoReader source) {
+    protected override object Deserialize(int key, object value, ProtoReader source) {
         switch(key) {
             default: return null;
             case 0:
@@ -733,6 +1136,832 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel {
         }
         if(obj == null)
             ProtoReader.NoteObject(obj = new global::packetToPvP.RuneData(), source);
+        return obj;
+    }
+    private static global::packetToPvP.NotifyPong Read(global::packetToPvP.NotifyPong obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                case 1:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.NotifyPong(), source);
+                    {
+                        var val = source.ReadString();
+                        if(val != null) obj.mid = val;
+                    }
+                    break;
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.NotifyPong(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.NotifyPong(), source);
+        return obj;
+    }
+    private static global::packetToPvP.NotifySyncHP Read(global::packetToPvP.NotifySyncHP obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                case 1:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.NotifySyncHP(), source);
+                    {
+                        var val = source.ReadString();
+                        if(val != null) obj.targetMid = val;
+                    }
+                    break;
+                case 2:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.NotifySyncHP(), source);
+                    obj.damage = source.ReadInt32();
+                    break;
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.NotifySyncHP(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.NotifySyncHP(), source);
+        return obj;
+    }
+    private static global::packetToPvP.PlayerState Read(global::packetToPvP.PlayerState obj, ProtoReader source) {
+        int num = source.ReadInt32();
+        switch(num) {
+            case 0:
+                return global::packetToPvP.PlayerState.Wating;
+            case 1:
+                return global::packetToPvP.PlayerState.Ready;
+            case 2:
+                return global::packetToPvP.PlayerState.CompleteSetting;
+            case 3:
+                return global::packetToPvP.PlayerState.Loading;
+            case 4:
+                return global::packetToPvP.PlayerState.Playing;
+            case 5:
+                return global::packetToPvP.PlayerState.EndGame;
+            case 6:
+                return global::packetToPvP.PlayerState.Disconnected;
+            case 7:
+                return global::packetToPvP.PlayerState.ShowReplay;
+            default:
+                source.ThrowEnumException(typeof(global::packetToPvP.PlayerState), num);
+                return default(global::packetToPvP.PlayerState);
+        }
+    }
+    private static global::packetToPvP.RankInfo Read(global::packetToPvP.RankInfo obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RankInfo(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.RankInfo(), source);
+        return obj;
+    }
+    private static global::packetToPvP.RequestBattleList Read(global::packetToPvP.RequestBattleList obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                case 1:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestBattleList(), source);
+                    {
+                        var val = source.ReadString();
+                        if(val != null) obj.mid = val;
+                    }
+                    break;
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestBattleList(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.RequestBattleList(), source);
+        return obj;
+    }
+    private static global::packetToPvP.RequestBattlePacket Read(global::packetToPvP.RequestBattlePacket obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                case 1:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestBattlePacket(), source);
+                    obj.battlePacket = ProtoReader.AppendBytes(null, source);
+                    break;
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestBattlePacket(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.RequestBattlePacket(), source);
+        return obj;
+    }
+    private static global::packetToPvP.RequestBattleReplay Read(global::packetToPvP.RequestBattleReplay obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                case 1:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestBattleReplay(), source);
+                    obj.replayId = source.ReadInt32();
+                    break;
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestBattleReplay(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.RequestBattleReplay(), source);
+        return obj;
+    }
+    private static global::packetToPvP.RequestBattleRequest Read(global::packetToPvP.RequestBattleRequest obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestBattleRequest(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.RequestBattleRequest(), source);
+        return obj;
+    }
+    private static global::packetToPvP.RequestDetermineBattleRequest Read(global::packetToPvP.RequestDetermineBattleRequest obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestDetermineBattleRequest(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.RequestDetermineBattleRequest(), source);
+        return obj;
+    }
+    private static global::packetToPvP.RequestEndGame Read(global::packetToPvP.RequestEndGame obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                case 1:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestEndGame(), source);
+                    {
+                        var val = source.ReadString();
+                        if(val != null) obj.winnerMid = val;
+                    }
+                    break;
+                case 2:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestEndGame(), source);
+                    obj.ramainHp = source.ReadInt32();
+                    break;
+                case 3:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestEndGame(), source);
+                    obj.playTime = source.ReadInt32();
+                    break;
+                case 4:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestEndGame(), source);
+                    obj.replay = ProtoReader.AppendBytes(null, source);
+                    break;
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestEndGame(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.RequestEndGame(), source);
+        return obj;
+    }
+    private static global::packetToPvP.RequestEndLoading Read(global::packetToPvP.RequestEndLoading obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                case 1:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestEndLoading(), source);
+                    obj.isEndLoading = source.ReadBoolean();
+                    break;
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestEndLoading(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.RequestEndLoading(), source);
+        return obj;
+    }
+    private static global::packetToPvP.RequestEnergyTick Read(global::packetToPvP.RequestEnergyTick obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                case 1:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestEnergyTick(), source);
+                    {
+                        var val = source.ReadString();
+                        if(val != null) obj.mid = val;
+                    }
+                    break;
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestEnergyTick(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.RequestEnergyTick(), source);
+        return obj;
+    }
+    private static global::packetToPvP.RequestExitGame Read(global::packetToPvP.RequestExitGame obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                case 1:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestExitGame(), source);
+                    obj.isExit = source.ReadBoolean();
+                    break;
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestExitGame(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.RequestExitGame(), source);
+        return obj;
+    }
+    private static global::packetToPvP.RequestJoinChampionship Read(global::packetToPvP.RequestJoinChampionship obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestJoinChampionship(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.RequestJoinChampionship(), source);
+        return obj;
+    }
+    private static global::packetToPvP.RequestLegendBattleList Read(global::packetToPvP.RequestLegendBattleList obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                case 1:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestLegendBattleList(), source);
+                    {
+                        var val = source.ReadString();
+                        if(val != null) obj.mid = val;
+                    }
+                    break;
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestLegendBattleList(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.RequestLegendBattleList(), source);
+        return obj;
+    }
+    private static global::packetToPvP.RequestMessage Read(global::packetToPvP.RequestMessage obj, ProtoReader source) {
+        int num = source.ReadInt32();
+        switch(num) {
+            case 1001:
+                return global::packetToPvP.RequestMessage.REQ_JOIN_CHAMPIONSHIP;
+            case 1002:
+                return global::packetToPvP.RequestMessage.REQ_BATTLE_REQUEST;
+            case 1003:
+                return global::packetToPvP.RequestMessage.REQ_DETERMINE_BATTLE_REQUEST;
+            case 1004:
+                return global::packetToPvP.RequestMessage.REQ_TEAMSETTING_COMPLETE;
+            case 1005:
+                return global::packetToPvP.RequestMessage.REQ_START_LOADING;
+            case 1006:
+                return global::packetToPvP.RequestMessage.REQ_END_LOADING;
+            case 1007:
+                return global::packetToPvP.RequestMessage.REQ_BATTLE_PACKET;
+            case 1008:
+                return global::packetToPvP.RequestMessage.REQ_EXIT_GAME;
+            case 1009:
+                return global::packetToPvP.RequestMessage.REQ_SEND_CHATMSG;
+            case 1010:
+                return global::packetToPvP.RequestMessage.REQ_END_GAME;
+            case 1011:
+                return global::packetToPvP.RequestMessage.REQ_SYNC_HP;
+            case 1012:
+                return global::packetToPvP.RequestMessage.REQ_GET_BATTLELIST;
+            case 1013:
+                return global::packetToPvP.RequestMessage.REQ_ENERGY_TICK;
+            case 1014:
+                return global::packetToPvP.RequestMessage.REQ_BATTLE_REPLAY;
+            case 1015:
+                return global::packetToPvP.RequestMessage.REQ_LEGENDPLAY_LIST;
+            case 1016:
+                return global::packetToPvP.RequestMessage.REQ_TOTAL_RANK;
+            case 1017:
+                return global::packetToPvP.RequestMessage.REQ_TEST;
+            case 8001:
+                return global::packetToPvP.RequestMessage.NOTIFY_PONG;
+            default:
+                source.ThrowEnumException(typeof(global::packetToPvP.RequestMessage), num);
+                return default(global::packetToPvP.RequestMessage);
+        }
+    }
+    private static global::packetToPvP.RequestSendChatMessage Read(global::packetToPvP.RequestSendChatMessage obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                case 1:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestSendChatMessage(), source);
+                    {
+                        var val = source.ReadString();
+                        if(val != null) obj.chatMsg = val;
+                    }
+                    break;
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestSendChatMessage(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.RequestSendChatMessage(), source);
+        return obj;
+    }
+    private static global::packetToPvP.RequestStartLoading Read(global::packetToPvP.RequestStartLoading obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                case 1:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestStartLoading(), source);
+                    obj.isStartLoading = source.ReadBoolean();
+                    break;
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestStartLoading(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.RequestStartLoading(), source);
+        return obj;
+    }
+    private static global::packetToPvP.RequestSyncHP Read(global::packetToPvP.RequestSyncHP obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                case 1:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestSyncHP(), source);
+                    {
+                        var val = source.ReadString();
+                        if(val != null) obj.targetMid = val;
+                    }
+                    break;
+                case 2:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestSyncHP(), source);
+                    obj.damage = source.ReadInt32();
+                    break;
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestSyncHP(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.RequestSyncHP(), source);
+        return obj;
+    }
+    private static global::packetToPvP.RequestTeamSettingComplete Read(global::packetToPvP.RequestTeamSettingComplete obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestTeamSettingComplete(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.RequestTeamSettingComplete(), source);
+        return obj;
+    }
+    private static global::packetToPvP.RequestTest Read(global::packetToPvP.RequestTest obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                case 1:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestTest(), source);
+                    {
+                        var val = source.ReadString();
+                        if(val != null) obj.mid = val;
+                    }
+                    break;
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestTest(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.RequestTest(), source);
+        return obj;
+    }
+    private static global::packetToPvP.RequestTotalRank Read(global::packetToPvP.RequestTotalRank obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                case 1:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestTotalRank(), source);
+                    {
+                        var val = source.ReadString();
+                        if(val != null) obj.mid = val;
+                    }
+                    break;
+                case 2:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestTotalRank(), source);
+                    obj.grade = source.ReadInt32();
+                    break;
+                case 3:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestTotalRank(), source);
+                    obj.page = source.ReadInt32();
+                    break;
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.RequestTotalRank(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.RequestTotalRank(), source);
+        return obj;
+    }
+    private static global::packetToPvP.ResponseBattleList Read(global::packetToPvP.ResponseBattleList obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                case 1:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleList(), source);
+                    {
+                        int subItemKey = source.FieldNumber;
+                        List<global::packetToPvP.BattleList> subItemValue = obj.battlelist;
+                        if(subItemValue == null) subItemValue = new List<global::packetToPvP.BattleList>();
+                        do {
+                            var tok = ProtoReader.StartSubItem(source);
+                            var newItem = Read((global::packetToPvP.BattleList)null, source);
+                            ProtoReader.EndSubItem(tok, source);
+                            subItemValue.Add(newItem);
+                        } while(source.TryReadFieldHeader(subItemKey));
+                    }
+                    break;
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleList(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleList(), source);
+        return obj;
+    }
+    private static global::packetToPvP.ResponseBattlePacket Read(global::packetToPvP.ResponseBattlePacket obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                case 1:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattlePacket(), source);
+                    {
+                        var tok = ProtoReader.StartSubItem(source);
+                        obj.battleDatas = Read(obj.battleDatas, source);
+                        ProtoReader.EndSubItem(tok, source);
+                    }
+                    break;
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattlePacket(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattlePacket(), source);
+        return obj;
+    }
+    private static global::packetToPvP.ResponseBattlePlayerChangeStatus Read(global::packetToPvP.ResponseBattlePlayerChangeStatus obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                case 1:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattlePlayerChangeStatus(), source);
+                    {
+                        var val = source.ReadString();
+                        if(val != null) obj.removedId = val;
+                    }
+                    break;
+                case 2:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattlePlayerChangeStatus(), source);
+                    {
+                        int subItemKey = source.FieldNumber;
+                        List<global::packetToPvP.BattlePlayer> subItemValue = obj.recommendPlayer;
+                        if(subItemValue == null) subItemValue = new List<global::packetToPvP.BattlePlayer>();
+                        do {
+                            var tok = ProtoReader.StartSubItem(source);
+                            var newItem = Read((global::packetToPvP.BattlePlayer)null, source);
+                            ProtoReader.EndSubItem(tok, source);
+                            subItemValue.Add(newItem);
+                        } while(source.TryReadFieldHeader(subItemKey));
+                    }
+                    break;
+                case 3:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattlePlayerChangeStatus(), source);
+                    {
+                        int subItemKey = source.FieldNumber;
+                        List<global::packetToPvP.BattlePlayer> subItemValue = obj.requestPlayer;
+                        if(subItemValue == null) subItemValue = new List<global::packetToPvP.BattlePlayer>();
+                        do {
+                            var tok = ProtoReader.StartSubItem(source);
+                            var newItem = Read((global::packetToPvP.BattlePlayer)null, source);
+                            ProtoReader.EndSubItem(tok, source);
+                            subItemValue.Add(newItem);
+                        } while(source.TryReadFieldHeader(subItemKey));
+                    }
+                    break;
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattlePlayerChangeStatus(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattlePlayerChangeStatus(), source);
+        return obj;
+    }
+    private static global::packetToPvP.ResponseBattleReplay Read(global::packetToPvP.ResponseBattleReplay obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                case 1:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleReplay(), source);
+                    {
+                        var tok = ProtoReader.StartSubItem(source);
+                        obj.player_a_info = Read(obj.player_a_info, source);
+                        ProtoReader.EndSubItem(tok, source);
+                    }
+                    break;
+                case 2:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleReplay(), source);
+                    {
+                        var tok = ProtoReader.StartSubItem(source);
+                        obj.player_b_info = Read(obj.player_b_info, source);
+                        ProtoReader.EndSubItem(tok, source);
+                    }
+                    break;
+                case 3:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleReplay(), source);
+                    obj.replayDatas = ProtoReader.AppendBytes(null, source);
+                    break;
+                case 4:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleReplay(), source);
+                    obj.mode = source.ReadInt32();
+                    break;
+                case 5:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleReplay(), source);
+                    {
+                        var val = source.ReadString();
+                        if(val != null) obj.exitedUserId = val;
+                    }
+                    break;
+                case 6:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleReplay(), source);
+                    obj.disconnectedSeq = source.ReadInt32();
+                    break;
+                case 7:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleReplay(), source);
+                    obj.seedValue = source.ReadInt32();
+                    break;
+                case 8:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleReplay(), source);
+                    {
+                        var val = source.ReadString();
+                        if(val != null) obj.clientVersion = val;
+                    }
+                    break;
+                case 9:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleReplay(), source);
+                    {
+                        var val = source.ReadString();
+                        if(val != null) obj.player1_id = val;
+                    }
+                    break;
+                case 10:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleReplay(), source);
+                    {
+                        var val = source.ReadString();
+                        if(val != null) obj.winner_id = val;
+                    }
+                    break;
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleReplay(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleReplay(), source);
+        return obj;
+    }
+    private static global::packetToPvP.ResponseBattleRequest Read(global::packetToPvP.ResponseBattleRequest obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleRequest(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleRequest(), source);
+        return obj;
+    }
+    private static global::packetToPvP.ResponseBattleResult Read(global::packetToPvP.ResponseBattleResult obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                case 1:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleResult(), source);
+                    {
+                        var val = source.ReadString();
+                        if(val != null) obj.winnerId = val;
+                    }
+                    break;
+                case 2:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleResult(), source);
+                    {
+                        var val = source.ReadString();
+                        if(val != null) obj.loserId = val;
+                    }
+                    break;
+                case 3:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleResult(), source);
+                    obj.gainCoin = source.ReadInt32();
+                    break;
+                case 4:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleResult(), source);
+                    obj.gainScore = source.ReadInt32();
+                    break;
+                case 5:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleResult(), source);
+                    obj.currentRank = source.ReadInt32();
+                    break;
+                case 6:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleResult(), source);
+                    obj.beforeRank = source.ReadInt32();
+                    break;
+                case 7:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleResult(), source);
+                    obj.currentGrade = source.ReadInt32();
+                    break;
+                case 8:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleResult(), source);
+                    obj.beforeGrade = source.ReadInt32();
+                    break;
+                case 9:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleResult(), source);
+                    obj.changeRank = source.ReadInt32();
+                    break;
+                case 10:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleResult(), source);
+                    obj.currentGradetotalCount = source.ReadInt32();
+                    break;
+                case 11:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleResult(), source);
+                    obj.beforeGradetotalCount = source.ReadInt32();
+                    break;
+                case 12:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleResult(), source);
+                    obj.currentChampionshipCoin = source.ReadInt32();
+                    break;
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleResult(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseBattleResult(), source);
+        return obj;
+    }
+    private static global::packetToPvP.ResponseCreateRoom Read(global::packetToPvP.ResponseCreateRoom obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseCreateRoom(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseCreateRoom(), source);
+        return obj;
+    }
+    private static global::packetToPvP.ResponseDetermineBattleRequest Read(global::packetToPvP.ResponseDetermineBattleRequest obj, ProtoReader source) {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) {
+            switch(num) {
+                default:
+                    if(obj == null)
+                        ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseDetermineBattleRequest(), source);
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+            ProtoReader.NoteObject(obj = new global::packetToPvP.ResponseDetermineBattleRequest(), source);
         return obj;
     }
     /// <summary>

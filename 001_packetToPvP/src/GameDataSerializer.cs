@@ -44,35 +44,35 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel
         // Reordering enum members is harmless, but changing these numbers breaks older peers.
         switch(obj.playerState)
         {
-        case packetToPvP.PlayerState.READY:
+        case packetToPvP.PlayerState.Wating:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
 
-        case packetToPvP.PlayerState.PLAYING:
+        case packetToPvP.PlayerState.Ready:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
 
-        case packetToPvP.PlayerState.REPLAY:
+        case packetToPvP.PlayerState.CompleteSetting:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
 
-        case packetToPvP.PlayerState.RETIRE:
+        case packetToPvP.PlayerState.Loading:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
 
-        case packetToPvP.PlayerState.CONNECTION_FAIL:
+        case packetToPvP.PlayerState.Playing:
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
 
-        case packetToPvP.PlayerState.VERSION_FAIL:
+        case packetToPvP.PlayerState.EndGame:
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
 
-        case packetToPvP.PlayerState.FINISH_LOADING:
+        case packetToPvP.PlayerState.Disconnected:
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
 
-        case packetToPvP.PlayerState.CONTINUE:
+        case packetToPvP.PlayerState.ShowReplay:
             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
 
@@ -214,35 +214,35 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel
                     switch(playerState = reader.ReadInt32())
                     {
                     case 0:
-                        obj.playerState = packetToPvP.PlayerState.READY;
+                        obj.playerState = packetToPvP.PlayerState.Wating;
                         break;
 
                     case 1:
-                        obj.playerState = packetToPvP.PlayerState.PLAYING;
+                        obj.playerState = packetToPvP.PlayerState.Ready;
                         break;
 
                     case 2:
-                        obj.playerState = packetToPvP.PlayerState.REPLAY;
+                        obj.playerState = packetToPvP.PlayerState.CompleteSetting;
                         break;
 
                     case 3:
-                        obj.playerState = packetToPvP.PlayerState.RETIRE;
+                        obj.playerState = packetToPvP.PlayerState.Loading;
                         break;
 
                     case 4:
-                        obj.playerState = packetToPvP.PlayerState.CONNECTION_FAIL;
+                        obj.playerState = packetToPvP.PlayerState.Playing;
                         break;
 
                     case 5:
-                        obj.playerState = packetToPvP.PlayerState.VERSION_FAIL;
+                        obj.playerState = packetToPvP.PlayerState.EndGame;
                         break;
 
                     case 6:
-                        obj.playerState = packetToPvP.PlayerState.FINISH_LOADING;
+                        obj.playerState = packetToPvP.PlayerState.Disconnected;
                         break;
 
                     case 7:
-                        obj.playerState = packetToPvP.PlayerState.CONTINUE;
+                        obj.playerState = packetToPvP.PlayerState.ShowReplay;
                         break;
 
                     default:
@@ -707,27 +707,27 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel
         // throws after the header has been written.
         switch(value)
         {
-        case packetToPvP.ErrorCode.COMPATIBILITY_VERSION:
+        case packetToPvP.ErrorCode.INVALID_DATA:
             ProtoBuf.ProtoWriter.WriteInt32(40000, writer);
             break;
 
-        case packetToPvP.ErrorCode.UNAUTHORIZED_ACCESS:
+        case packetToPvP.ErrorCode.UNKNOWN_ERROR:
             ProtoBuf.ProtoWriter.WriteInt32(40001, writer);
             break;
 
-        case packetToPvP.ErrorCode.DUPLICATED_ACCESS:
+        case packetToPvP.ErrorCode.ACCEPTER_IS_NULL:
             ProtoBuf.ProtoWriter.WriteInt32(40002, writer);
             break;
 
-        case packetToPvP.ErrorCode.RUNENKEY_INDEX_ERROR:
+        case packetToPvP.ErrorCode.ACCEPTER_WRONG_STATE:
             ProtoBuf.ProtoWriter.WriteInt32(40003, writer);
             break;
 
-        case packetToPvP.ErrorCode.CHECKSUM_ERROR:
+        case packetToPvP.ErrorCode.REQUESTER_IS_NULL:
             ProtoBuf.ProtoWriter.WriteInt32(40004, writer);
             break;
 
-        case packetToPvP.ErrorCode.PARSE_ERROR:
+        case packetToPvP.ErrorCode.REQUESTER_WRONG_STATE:
             ProtoBuf.ProtoWriter.WriteInt32(40005, writer);
             break;
 
@@ -747,27 +747,27 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel
         switch(num = reader.ReadInt32())
         {
         case 40000:
-            result = packetToPvP.ErrorCode.COMPATIBILITY_VERSION;
+            result = packetToPvP.ErrorCode.INVALID_DATA;
             break;
 
         case 40001:
-            result = packetToPvP.ErrorCode.UNAUTHORIZED_ACCESS;
+            result = packetToPvP.ErrorCode.UNKNOWN_ERROR;
             break;
 
         case 40002:
-            result = packetToPvP.ErrorCode.DUPLICATED_ACCESS;
+            result = packetToPvP.ErrorCode.ACCEPTER_IS_NULL;
             break;
 
         case 40003:
-            result = packetToPvP.ErrorCode.RUNENKEY_INDEX_ERROR;
+            result = packetToPvP.ErrorCode.ACCEPTER_WRONG_STATE;
             break;
 
         case 40004:
-            result = packetToPvP.ErrorCode.CHECKSUM_ERROR;
+            result = packetToPvP.ErrorCode.REQUESTER_IS_NULL;
             break;
 
         case 40005:
-            result = packetToPvP.ErrorCode.PARSE_ERROR;
+            result = packetToPvP.ErrorCode.REQUESTER_WRONG_STATE;
             break;
 
         default:

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Compiler;
 using ProtoBuf.Meta;
-using Data;
 #pragma warning disable 1591, 0612, 3021
 namespace packetToPvP
 {
@@ -395,14 +394,10 @@ namespace packetToPvP
         }
 
 #endregion
+}
 
   public sealed partial class GameDataSerializer : TypeModel
   {
-    /// <summary>
-    /// Maps each serialisable type to an index used by the type model.
-    /// </summary>
-    private static readonly global::System.Collections.Generic.Dictionary<global::System.Type, int> knownTypes;
-
     static void Write(packetToPvP.BattleList Data, ProtoWriter dest)
     {
       // Subclasses are rejected because this writer only knows the fields of BattleList itself; a
@@ -1209,8 +1204,5 @@ namespace packetToPvP
 			}
 		}
   }
-
-
-}
 
 #pragma warning restore 1591, 0612, 3021

@@ -171,41 +171,6 @@ namespace packetToPvP {
     [global::ProtoBuf.ProtoEnum(Name=@"REQUESTER_WRONG_STATE", Value=40005)]
     REQUESTER_WRONG_STATE = 40005
   }
-  
-  /// <summary>
-  /// PossibleBattle is 0, so a player whose state was never set reads as free to battle.
-  /// </summary>
-  [global::ProtoBuf.ProtoContract(Name=@"BattlePlayerState")]
-  public enum BattlePlayerState
-  {
-    [global::ProtoBuf.ProtoEnum(Name=@"PossibleBattle", Value=0)]
-    PossibleBattle = 0,
-    [global::ProtoBuf.ProtoEnum(Name=@"WaitingRequest", Value=1)]
-    WaitingRequest = 1,
-    [global::ProtoBuf.ProtoEnum(Name=@"WaitingAccept", Value=2)]
-    WaitingAccept = 2
-  }
-  
-  /// <summary>
-  /// Grades start at 1 and there is no member for 0. An int grade field left at its default does
-  /// not match any grade.
-  /// </summary>
-  [global::ProtoBuf.ProtoContract(Name=@"ChampionshipGrade")]
-  public enum ChampionshipGrade
-  {
-    [global::ProtoBuf.ProtoEnum(Name=@"Bronze", Value=1)]
-    Bronze = 1,
-    [global::ProtoBuf.ProtoEnum(Name=@"Silver", Value=2)]
-    Silver = 2,
-    [global::ProtoBuf.ProtoEnum(Name=@"Gold", Value=3)]
-    Gold = 3,
-    [global::ProtoBuf.ProtoEnum(Name=@"Master", Value=4)]
-    Master = 4,
-    [global::ProtoBuf.ProtoEnum(Name=@"Platinum", Value=5)]
-    Platinum = 5,
-    [global::ProtoBuf.ProtoEnum(Name=@"Legend", Value=6)]
-    Legend = 6
-  }
 
     #endregion
     #region request
@@ -364,6 +329,38 @@ namespace packetToPvP {
             get { return _mid; }
             set { _mid = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RequestJoinChampionship")]
+    public class RequestJoinChampionship : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RequestBattleRequest")]
+    public class RequestBattleRequest : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RequestDetermineBattleRequest")]
+    public class RequestDetermineBattleRequest : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RequestTeamSettingComplete")]
+    public class RequestTeamSettingComplete : global::ProtoBuf.IExtensible
+    {
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -597,6 +594,75 @@ namespace packetToPvP {
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResponseJoinChampionship")]
+    public class ResponseJoinChampionship : global::ProtoBuf.IExtensible
+    {
+        private bool _isSuccess;
+        private ChampionshipPlayerInfo _playerInfo;
+        private readonly global::System.Collections.Generic.List<BattlePlayer> _battlePlayers = new global::System.Collections.Generic.List<BattlePlayer>();
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired=true, Name=@"isSuccess", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public bool isSuccess
+        {
+            get { return _isSuccess; }
+            set { _isSuccess = value; }
+        }
+        [global::ProtoBuf.ProtoMember(2, IsRequired=true, Name=@"playerInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public ChampionshipPlayerInfo playerInfo
+        {
+            get { return _playerInfo; }
+            set { _playerInfo = value; }
+        }
+        [global::ProtoBuf.ProtoMember(3, Name=@"battlePlayers", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<BattlePlayer> battlePlayers
+        {
+            get { return _battlePlayers; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResponseBattleRequest")]
+    public class ResponseBattleRequest : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResponseDetermineBattleRequest")]
+    public class ResponseDetermineBattleRequest : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResponseCreateRoom")]
+    public class ResponseCreateRoom : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResponseError")]
+    public class ResponseError : global::ProtoBuf.IExtensible
+    {
+        private ErrorCode _errorCode;
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired=true, Name=@"errorCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public ErrorCode errorCode
+        {
+            get { return _errorCode; }
+            set { _errorCode = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
     #endregion
     #region DTOs
     /// <summary>
@@ -660,6 +726,185 @@ namespace packetToPvP {
             get { return _replayId; }
             set { _replayId = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ChampionshipPlayerInfo")]
+    public class ChampionshipPlayerInfo : global::ProtoBuf.IExtensible
+    {
+        private string _mid;
+        private string _nickname;
+        private string _imageUrl;
+        private int _championshipScore;
+        private int _championshipRank;
+        private int _championshopGrade;
+        private PlayerState _playerState;
+        private DeckInfo _deckInfo;
+        private int _maxEnergy;
+        private int _currentEnergy;
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired=true, Name=@"mid", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string mid
+        {
+            get { return _mid; }
+            set { _mid = value; }
+        }
+        [global::ProtoBuf.ProtoMember(2, IsRequired=true, Name=@"nickname", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string nickname
+        {
+            get { return _nickname; }
+            set { _nickname = value; }
+        }
+        [global::ProtoBuf.ProtoMember(3, IsRequired=true, Name=@"imageUrl", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string imageUrl
+        {
+            get { return _imageUrl; }
+            set { _imageUrl = value; }
+        }
+        [global::ProtoBuf.ProtoMember(4, IsRequired=true, Name=@"championshipScore", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int championshipScore
+        {
+            get { return _championshipScore; }
+            set { _championshipScore = value; }
+        }
+        [global::ProtoBuf.ProtoMember(5, IsRequired=true, Name=@"championshipRank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int championshipRank
+        {
+            get { return _championshipRank; }
+            set { _championshipRank = value; }
+        }
+        [global::ProtoBuf.ProtoMember(6, IsRequired=true, Name=@"championshopGrade", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int championshopGrade
+        {
+            get { return _championshopGrade; }
+            set { _championshopGrade = value; }
+        }
+        [global::ProtoBuf.ProtoMember(7, IsRequired=true, Name=@"playerState", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public PlayerState playerState
+        {
+            get { return _playerState; }
+            set { _playerState = value; }
+        }
+        [global::ProtoBuf.ProtoMember(8, IsRequired=true, Name=@"deckInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public DeckInfo deckInfo
+        {
+            get { return _deckInfo; }
+            set { _deckInfo = value; }
+        }
+        [global::ProtoBuf.ProtoMember(9, IsRequired=true, Name=@"maxEnergy", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int maxEnergy
+        {
+            get { return _maxEnergy; }
+            set { _maxEnergy = value; }
+        }
+        [global::ProtoBuf.ProtoMember(10, IsRequired=true, Name=@"currentEnergy", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int currentEnergy
+        {
+            get { return _currentEnergy; }
+            set { _currentEnergy = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"DeckInfo")]
+    public class DeckInfo : global::ProtoBuf.IExtensible
+    {
+        private string _selUnitRuneDeck;
+        private string _selSkillRuneDeck;
+        private string _selEquipmentDeck;
+        private readonly global::System.Collections.Generic.List<Deck> _skillRunes = new global::System.Collections.Generic.List<Deck>();
+        private readonly global::System.Collections.Generic.List<Deck> _unitRunes = new global::System.Collections.Generic.List<Deck>();
+        private readonly global::System.Collections.Generic.List<Deck> _equipment = new global::System.Collections.Generic.List<Deck>();
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired=true, Name=@"selUnitRuneDeck", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string selUnitRuneDeck
+        {
+            get { return _selUnitRuneDeck; }
+            set { _selUnitRuneDeck = value; }
+        }
+        [global::ProtoBuf.ProtoMember(2, IsRequired=true, Name=@"selSkillRuneDeck", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string selSkillRuneDeck
+        {
+            get { return _selSkillRuneDeck; }
+            set { _selSkillRuneDeck = value; }
+        }
+        [global::ProtoBuf.ProtoMember(3, IsRequired=true, Name=@"selEquipmentDeck", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string selEquipmentDeck
+        {
+            get { return _selEquipmentDeck; }
+            set { _selEquipmentDeck = value; }
+        }
+        [global::ProtoBuf.ProtoMember(4, Name=@"skillRunes", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<Deck> skillRunes
+        {
+            get { return _skillRunes; }
+        }
+        [global::ProtoBuf.ProtoMember(5, Name=@"unitRunes", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<Deck> unitRunes
+        {
+            get { return _unitRunes; }
+        }
+        [global::ProtoBuf.ProtoMember(6, Name=@"equipment", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<Deck> equipment
+        {
+            get { return _equipment; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Deck")]
+    public class Deck : global::ProtoBuf.IExtensible
+    {
+        private readonly global::System.Collections.Generic.List<RuneData> _runes = new global::System.Collections.Generic.List<RuneData>();
+        private string _deckKey;
+
+        [global::ProtoBuf.ProtoMember(1, Name=@"runes", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<RuneData> runes
+        {
+            get { return _runes; }
+        }
+        [global::ProtoBuf.ProtoMember(2, IsRequired=true, Name=@"deckKey", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string deckKey
+        {
+            get { return _deckKey; }
+            set { _deckKey = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RuneData")]
+    public class RuneData : global::ProtoBuf.IExtensible
+    {
+        private string _key;
+        private string _value;
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired=true, Name=@"key", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string key
+        {
+            get { return _key; }
+            set { _key = value; }
+        }
+        [global::ProtoBuf.ProtoMember(2, IsRequired=true, Name=@"value", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string value
+        {
+            get { return _value; }
+            set { _value = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RankInfo")]
+    public class RankInfo : global::ProtoBuf.IExtensible
+    {
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
