@@ -95,8 +95,8 @@ namespace packet
   {
     private int _playerId;
     /// <summary>
-    /// Marked required, so protobuf-net rejects a message lacking field 1 on deserialize; the value
-    /// is zigzag-free varint, so negative ids cost ten bytes on the wire.
+    /// Marked required, so it is written even when 0, but a message lacking field 1 still reads,
+    /// with 0; the value is zigzag-free varint, so negative ids cost ten bytes on the wire.
     /// </summary>
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int playerId
@@ -106,8 +106,8 @@ namespace packet
     }
     private PvP_PlayerInfo _players;
     /// <summary>
-    /// Also required: a null players value fails serialization, and a payload missing field 2 fails
-    /// to deserialize.
+    /// Also required, yet a null players value is left off the wire, and a payload missing field 2
+    /// reads with players left null.
     /// </summary>
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"players", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public PvP_PlayerInfo players
